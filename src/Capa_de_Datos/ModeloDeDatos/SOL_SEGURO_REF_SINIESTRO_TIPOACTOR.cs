@@ -1,0 +1,27 @@
+namespace ModeloDeDatos
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class SOL_SEGURO_REF_SINIESTRO_TIPOACTOR
+    {
+
+        public SOL_SEGURO_REF_SINIESTRO_TIPOACTOR()
+        {
+            this.SOL_SEGURO_SINIESTRO_ACC_CON = new HashSet<SOL_SEGURO_SINIESTRO_ACC_CON>();
+        }
+
+        public int id { get; set; }
+        public string titulo { get; set; }
+        public string descripcion { get; set; }
+        public string estado { get; set; }
+        public Nullable<System.DateTime> DATE_INSERTA { get; set; }
+        public string USER_INSERTA { get; set; }
+        public string HOST_INSERTA { get; set; }
+        public Nullable<System.DateTime> DATE_MODIFICA { get; set; }
+        public string USER_MODIFICA { get; set; }
+        public string HOST_MODIFICA { get; set; }
+    
+        public virtual ICollection<SOL_SEGURO_SINIESTRO_ACC_CON> SOL_SEGURO_SINIESTRO_ACC_CON { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+namespace ModeloDeDatos
+{
+    using System;
+    
+    public partial class ArchivosEmision
+    {
+        public int id { get; set; }
+        public byte[] archivo { get; set; }
+        public Nullable<System.DateTime> fecha { get; set; }
+        public Nullable<int> tipo { get; set; }
+        public Nullable<int> ramo { get; set; }
+        public Nullable<int> solicitante { get; set; }
+        public Nullable<int> asegurado { get; set; }
+        public string userInserta { get; set; }
+        public Nullable<System.DateTime> dateInserta { get; set; }
+        public string nombre { get; set; }
+    }
+}

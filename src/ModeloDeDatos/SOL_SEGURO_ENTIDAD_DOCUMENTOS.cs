@@ -1,0 +1,28 @@
+namespace ModeloDeDatos
+{
+    using System;
+    
+public partial class SOL_SEGURO_ENTIDAD_DOCUMENTOS
+{
+
+    public int entidad { get; set; }
+
+    public int codigo { get; set; }
+
+    public string grupo { get; set; }
+
+    public Nullable<bool> estado { get; set; }
+
+    public Nullable<System.DateTime> DATE_INSERTA { get; set; }
+
+    public string USER_INSERTA { get; set; }
+
+    public string HOST_INSERTA { get; set; }
+
+
+
+    public virtual SOL_SEGURO_ENTIDAD SOL_SEGURO_ENTIDAD { get; set; }
+
+}
+
+}

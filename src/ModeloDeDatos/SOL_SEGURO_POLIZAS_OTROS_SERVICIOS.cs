@@ -1,0 +1,25 @@
+namespace ModeloDeDatos
+{
+    using System;
+
+    public partial class SOL_SEGURO_POLIZAS_OTROS_SERVICIOS
+    {
+        public string ciaId { get; set; }
+        public long sucursal { get; set; }
+        public int ramo { get; set; }
+        public int poliza { get; set; }
+        public string anexo { get; set; }
+        public int otroServicioId { get; set; }
+        public decimal valor { get; set; }
+        public bool impuestos { get; set; }
+        public bool paga { get; set; }
+        public Nullable<System.DateTime> DATE_INSERTA { get; set; }
+        public string USER_INSERTA { get; set; }
+        public string HOST_INSERTA { get; set; }
+        public Nullable<System.DateTime> DATE_MODIFICA { get; set; }
+        public string USER_MODIFICA { get; set; }
+        public string HOST_MODIFICA { get; set; }
+
+        public virtual SOL_SEGURO_POLIZAS SOL_SEGURO_POLIZAS { get; set; }
+    }
+}

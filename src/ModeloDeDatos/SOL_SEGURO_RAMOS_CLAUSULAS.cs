@@ -1,0 +1,14 @@
+namespace ModeloDeDatos
+{
+    public partial class SOL_SEGURO_RAMOS_CLAUSULAS
+    {
+        public string ciaId { get; set; }
+        public long sucursal { get; set; }
+        public int ramoId { get; set; }
+        public int id { get; set; }
+        public string estado { get; set; }
+    
+        public virtual SOL_SEGURO_REF_CLAUSULAS SOL_SEGURO_REF_CLAUSULAS { get; set; }
+        public virtual SOL_SEGURO_RAMOS SOL_SEGURO_RAMOS { get; set; }
+    }
+}

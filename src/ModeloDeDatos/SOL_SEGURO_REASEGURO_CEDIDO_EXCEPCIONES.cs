@@ -1,0 +1,20 @@
+namespace ModeloDeDatos
+{
+    using System;
+    
+    public partial class SOL_SEGURO_REASEGURO_CEDIDO_EXCEPCIONES
+    {
+        public string ciaId { get; set; }
+        public long sucursal { get; set; }
+        public int ramo { get; set; }
+        public int poliza { get; set; }
+        public string anexo { get; set; }
+        public string observaciones { get; set; }
+        public string USER_INSERTA { get; set; }
+        public Nullable<System.DateTime> DATE_INSERTA { get; set; }
+        public string HOST_INSERTA { get; set; }
+        public Nullable<System.DateTime> fecha_reaseguro { get; set; }
+    
+        public virtual SOL_SEGURO_POLIZAS SOL_SEGURO_POLIZAS { get; set; }
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+
+namespace ModeloDeDatos
+{
+    public partial class SOL_SEGURO_ITEMS_DEDUCIBLES
+    {
+
+        public string ciaId { get; set; }
+        public long sucursal { get; set; }
+        public int ramo { get; set; }
+        public int poliza { get; set; }
+        public string anexo { get; set; }
+        public int secuenciaItem { get; set; }
+        public int deducibleId { get; set; }
+        public string descripcion { get; set; }
+        public Nullable<double> normal { get; set; }
+        public string deReferencia { get; set; }
+        public Nullable<double> minimo { get; set; }
+        public string minimoDeReferencia { get; set; }
+        public Nullable<double> noMenorDe { get; set; }
+        public string estado { get; set; }
+        public Nullable<System.DateTime> DATE_INSERTA { get; set; }
+        public string USER_INSERTA { get; set; }
+        public string HOST_INSERTA { get; set; }
+        public Nullable<System.DateTime> DATE_MODIFICA { get; set; }
+        public string USER_MODIFICA { get; set; }
+        public string HOST_MODIFICA { get; set; }
+
+        public virtual SOL_SEGURO_RAMOS_DEDUCIBLES SOL_SEGURO_RAMOS_DEDUCIBLES { get; set; }
+        public virtual SOL_SEGURO_ITEMS SOL_SEGURO_ITEMS { get; set; }
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+
+namespace ModeloDeDatos
+{
+    public partial class SOL_SEGURO_ITEMS_FIDELIDAD
+    {
+        public string ciaId { get; set; }
+        public long sucursal { get; set; }
+        public int ramo { get; set; }
+        public int poliza { get; set; }
+        public string anexo { get; set; }
+        public int secuenciaItem { get; set; }
+        public string nombre { get; set; }
+        public string descripcion { get; set; }
+        public double montoMaximo { get; set; }
+        public bool incluirMonto { get; set; }
+        public double tasa { get; set; }
+        public double prima { get; set; }
+        public bool incluirPrima { get; set; }
+        public string estado { get; set; }
+        public Nullable<System.DateTime> DATE_INSERTA { get; set; }
+        public string USER_INSERTA { get; set; }
+        public string HOST_INSERTA { get; set; }
+        public Nullable<System.DateTime> DATE_MODIFICA { get; set; }
+        public string USER_MODIFICA { get; set; }
+        public string HOST_MODIFICA { get; set; }
+    
+        public virtual SOL_SEGURO_ITEMS SOL_SEGURO_ITEMS { get; set; }
+    }
+}

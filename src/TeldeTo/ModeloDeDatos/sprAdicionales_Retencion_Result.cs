@@ -1,0 +1,9 @@
+namespace ModeloDeDatos
+{
+    public partial class sprAdicionales_Retencion_Result
+    {
+        public string numRetencion { get; set; }
+        public string nombre { get; set; }
+        public string valor { get; set; }
+    }
+}
