@@ -1,19 +1,12 @@
-using System;
-using System.Data.Common;
+using System.Collections;
 using System.Data.Entity;
 using System.Linq;
-using ModeloDeDatos;
 using Xunit;
 
 namespace ModeloDeDatos.Tests
 {
-    public class ConsultasTests
+    public class ConsultasTests : ConBaseSustituta
     {
-        static ConsultasTests()
-        {
-            DbProviderFactories.RegisterFactory("System.Data.SqlClient", System.Data.SqlClient.SqlClientFactory.Instance);
-        }
-
         [Fact]
         public void CadaDbSetDeLosDosContextosLeeSuPropiaTabla()
         {
@@ -25,8 +18,9 @@ namespace ModeloDeDatos.Tests
                         && x.PropertyType.GetGenericTypeDefinition() == typeof(DbSet<>)))
                     {
                         var tabla = p.PropertyType.GetGenericArguments()[0].Name;
-                        var sql = ((IQueryable)p.GetValue(db)).ToString();
-                        Assert.Contains("FROM [dbo].[" + tabla + "]", sql);
+                        var consulta = (IQueryable)p.GetValue(db);
+                        Assert.Contains("FROM [" + tabla + "]", consulta.ToString());
+                        Assert.Empty((IEnumerable)consulta);
                     }
         }
     }
