@@ -1,8 +1,7 @@
-// Sustituto de la base de producción (SQL Server): registra sus servicios y la fábrica de Microsoft.Data.Sqlite
+// Sustituto de la base de producción (SQL Server): registra sus servicios y su fábrica de conexiones
 // bajo el nombre de proveedor de su SSDL. El archivo de configuración del programa la nombra en
 // <entityFramework codeConfigurationType="BaseSustituta.ConfiguracionSustituta, BaseSustituta">.
 using System.Data.Entity;
-using Microsoft.Data.Sqlite;
 
 namespace BaseSustituta
 {
@@ -12,7 +11,7 @@ namespace BaseSustituta
 
         public ConfiguracionSustituta()
         {
-            SetProviderFactory(Proveedor, SqliteFactory.Instance);
+            SetProviderFactory(Proveedor, FabricaSustituta.Instancia);
             SetProviderServices(Proveedor, ServiciosSustitutos.Instancia);
         }
     }

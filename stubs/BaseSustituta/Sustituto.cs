@@ -120,7 +120,8 @@ namespace BaseSustituta
                 var clave = tipo.Element(s + "Key").Elements().Select(k => (string)k.Attribute("Name")).ToList();
                 var identidad = clave.Count == 1 && tipo.Elements(s + "Property").Any(p => (string)p.Attribute("StoreGeneratedPattern") == "Identity");
                 var columnas = tipo.Elements(s + "Property").Select(p => "[" + (string)p.Attribute("Name") + "] "
-                    + (identidad && (string)p.Attribute("Name") == clave[0] ? "INTEGER PRIMARY KEY" : (string)p.Attribute("Type")));
+                    + (identidad && (string)p.Attribute("Name") == clave[0] ? "INTEGER PRIMARY KEY" : (string)p.Attribute("Type"))
+                    + ((string)p.Attribute("Nullable") == "false" ? " NOT NULL" : ""));
                 if (!identidad)
                     columnas = columnas.Concat(new[] { "PRIMARY KEY (" + string.Join(", ", clave.Select(k => "[" + k + "]")) + ")" });
                 yield return "CREATE TABLE [" + conjuntos[(string)tipo.Attribute("Name")] + "] (" + string.Join(", ", columnas) + ")";

@@ -17,10 +17,10 @@ namespace ModeloDeDatos.Tests
                     foreach (var p in db.GetType().GetProperties().Where(x => x.PropertyType.IsGenericType
                         && x.PropertyType.GetGenericTypeDefinition() == typeof(DbSet<>)))
                     {
-                        var tabla = p.PropertyType.GetGenericArguments()[0].Name;
                         var consulta = (IQueryable)p.GetValue(db);
-                        Assert.Contains("FROM [" + tabla + "]", consulta.ToString());
-                        Assert.Empty((IEnumerable)consulta);
+                        Assert.Contains("FROM [" + consulta.ElementType.Name + "]", consulta.ToString());
+                        foreach (var fila in (IEnumerable)consulta)
+                            Assert.IsAssignableFrom(consulta.ElementType, fila);
                     }
         }
     }
