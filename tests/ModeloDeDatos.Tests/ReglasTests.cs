@@ -1,0 +1,72 @@
+using System;
+using System.Data.Entity;
+using System.Data.Entity.Core.Metadata.Edm;
+using System.Data.Entity.Infrastructure;
+using System.Linq;
+using Xunit;
+
+namespace ModeloDeDatos.Tests
+{
+    // Las reglas en que se apoyan los trabajos.
+    public class ReglasTests : ConBaseSustituta
+    {
+        [Fact]
+        public void Una_segunda_fila_con_la_misma_clave_es_rechazada_en_cada_tabla()
+        {
+            foreach (var crear in new Func<DbContext>[] { () => new scEntities(), () => new archivo_digitalEntities() })
+                using (var modelo = crear())
+                    foreach (var tipo in modelo.GetType().GetProperties().Where(p => p.PropertyType.IsGenericType
+                        && p.PropertyType.GetGenericTypeDefinition() == typeof(DbSet<>)).Select(p => p.PropertyType.GetGenericArguments()[0]))
+                    {
+                        var clave = ((IObjectContextAdapter)modelo).ObjectContext.MetadataWorkspace
+                            .GetItems<EntityType>(DataSpace.SSpace).Single(e => e.Name == tipo.Name).KeyProperties;
+                        if (clave.Any(k => k.IsStoreGeneratedIdentity))
+                            continue;
+                        for (var vez = 1; vez <= 2; vez++)
+                            using (var db = crear())
+                            {
+                                var fila = Activator.CreateInstance(tipo);
+                                foreach (var miembro in clave)
+                                {
+                                    var propiedad = tipo.GetProperty(miembro.Name);
+                                    var t = Nullable.GetUnderlyingType(propiedad.PropertyType) ?? propiedad.PropertyType;
+                                    propiedad.SetValue(fila, t == typeof(string) ? "repetida" : t == typeof(DateTime) ? new DateTime(2026, 12, 10) : Convert.ChangeType(97, t));
+                                }
+                                db.Set(tipo).Add(fila);
+                                if (vez == 1)
+                                    db.SaveChanges();
+                                else
+                                    Assert.True(Record.Exception(() => db.SaveChanges()) is DbUpdateException, tipo.Name);
+                            }
+                    }
+        }
+
+        [Fact]
+        public void Un_argumento_nulo_va_como_nulo_tipado_y_elige_la_fila_guardada_con_nulo()
+        {
+            using (var db = new scEntities())
+            {
+                db.Database.ExecuteSqlCommand("INSERT INTO [sprObtenerNombreCia] ([@cODCIA], [CODIGO], [DESCRIPCION]) VALUES (NULL, 'XX', 'sin compañía'), ('09', '09', 'Compañía 9')");
+                Assert.Equal("sin compañía", Assert.Single(db.sprObtenerNombreCia(null)).DESCRIPCION);
+            }
+        }
+
+        [Fact]
+        public void El_archivo_digital_con_otro_nombre_llega_a_su_base_y_sin_cadena_falla()
+        {
+            var error = Assert.Throws<InvalidOperationException>(() => new archivo_digitalEntities("archivo_inexistente").Modulos.Count());
+            Assert.Contains("No connection string named 'archivo_inexistente'", error.Message);
+            using (var historico = new archivo_digitalEntities("archivo_digital_historico"))
+            {
+                historico.Modulos.Add(new Modulos { descripcion = "Histórico", estado = true });
+                historico.SaveChanges();
+            }
+            using (var historico = new archivo_digitalEntities("archivo_digital_historico"))
+            using (var actual = new archivo_digitalEntities())
+            {
+                Assert.True(historico.Modulos.Any(m => m.descripcion == "Histórico"));
+                Assert.False(actual.Modulos.Any(m => m.descripcion == "Histórico"));
+            }
+        }
+    }
+}
