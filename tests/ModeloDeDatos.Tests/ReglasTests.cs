@@ -3,6 +3,7 @@ using System.Data.Entity;
 using System.Data.Entity.Core.Metadata.Edm;
 using System.Data.Entity.Infrastructure;
 using System.Linq;
+using System.Xml.Linq;
 using Xunit;
 
 namespace ModeloDeDatos.Tests
@@ -52,20 +53,44 @@ namespace ModeloDeDatos.Tests
         }
 
         [Fact]
-        public void El_archivo_digital_con_otro_nombre_llega_a_su_base_y_sin_cadena_falla()
+        public void Cada_contexto_con_otro_nombre_llega_a_su_base_y_sin_cadena_falla()
         {
-            var error = Assert.Throws<InvalidOperationException>(() => new archivo_digitalEntities("archivo_inexistente").Modulos.Count());
-            Assert.Contains("No connection string named 'archivo_inexistente'", error.Message);
+            foreach (var error in new Action[] { () => new archivo_digitalEntities("archivo_inexistente").Modulos.Count(), () => new scEntities("sc_inexistente").SOL_SEGURI_MODULO.Count() })
+                Assert.Contains("No connection string named '", Assert.Throws<InvalidOperationException>(error).Message);
             using (var historico = new archivo_digitalEntities("archivo_digital_historico"))
+            using (var sc = new scEntities("sc_historico"))
             {
                 historico.Modulos.Add(new Modulos { descripcion = "Histórico", estado = true });
+                sc.SOL_SEGURO_REF_SINIESTRO_ESTADO.Add(new SOL_SEGURO_REF_SINIESTRO_ESTADO { titulo = "Histórico" });
                 historico.SaveChanges();
+                sc.SaveChanges();
             }
             using (var historico = new archivo_digitalEntities("archivo_digital_historico"))
             using (var actual = new archivo_digitalEntities())
+            using (var sc = new scEntities("sc_historico"))
+            using (var scActual = new scEntities())
             {
                 Assert.True(historico.Modulos.Any(m => m.descripcion == "Histórico"));
                 Assert.False(actual.Modulos.Any(m => m.descripcion == "Histórico"));
+                Assert.True(sc.SOL_SEGURO_REF_SINIESTRO_ESTADO.Any(e => e.titulo == "Histórico"));
+                Assert.False(scActual.SOL_SEGURO_REF_SINIESTRO_ESTADO.Any(e => e.titulo == "Histórico"));
+            }
+        }
+
+        [Fact]
+        public void Cada_columna_del_SSDL_de_SQL_Server_es_una_propiedad_de_su_clase()
+        {
+            foreach (var modelo in new[] { "scEntities", "archivo_digitalEntities" })
+            {
+                var ssdl = XDocument.Load(typeof(scEntities).Assembly.GetManifestResourceStream(modelo + ".ssdl"));
+                foreach (var tabla in ssdl.Root.Elements(ssdl.Root.Name.Namespace + "EntityType"))
+                {
+                    var clase = typeof(scEntities).Assembly.GetType("ModeloDeDatos." + (string)tabla.Attribute("Name"));
+                    if (clase == null)
+                        continue; // la tabla de la relación muchos a muchos, que ninguna clase nombra
+                    foreach (var columna in tabla.Elements(ssdl.Root.Name.Namespace + "Property"))
+                        Assert.True(clase.GetProperty((string)columna.Attribute("Name")) != null, clase.Name + "." + (string)columna.Attribute("Name"));
+                }
             }
         }
     }

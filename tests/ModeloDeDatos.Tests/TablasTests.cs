@@ -109,12 +109,15 @@ namespace ModeloDeDatos.Tests
                 contrato.SOL_SEGURO_REASEGURO_CEDIDO_RAMOSCUBIERTOS.Add(new SOL_SEGURO_REASEGURO_CEDIDO_RAMOSCUBIERTOS { id_ramoFK = 6, id_tipo_limiteFK = 1, limite = 80000 });
                 contrato.SOL_SEGURO_REASEGURO_CEDIDO_SECURITY.Add(new SOL_SEGURO_REASEGURO_CEDIDO_SECURITY { participacion = 40 });
                 db.SOL_SEGURO_REASEGURO_CEDIDO.Add(contrato);
+                foreach (var poliza in new[] { "A-1", "A-2" })
+                    db.vw_DistribucionReaseguros.Add(new vw_DistribucionReaseguros { codigo_poliza = poliza, id_reasegurador = 4, incidencia = 1, fecha_prod = new DateTime(2026, 3, 1), contrato = "C4" });
                 db.SaveChanges();
             }
             using (var db = new scEntities())
             {
                 var contrato = db.SOL_SEGURO_REASEGURO_CEDIDO.Single(c => c.ciaId == "C4");
                 Assert.Equal(40, contrato.SOL_SEGURO_REASEGURO_CEDIDO_SECURITY.Single().participacion);
+                Assert.Equal(new[] { "A-1", "A-2" }, db.vw_DistribucionReaseguros.Where(d => d.contrato == "C4").Select(d => d.codigo_poliza).OrderBy(c => c).ToArray());
                 var alto = Assert.Single(db.SOL_SEGURO_REASEGURO_CEDIDO_RAMOSCUBIERTOS.Where(r => r.ciaIdFK == "C4" && r.limite > 100000));
                 Assert.Equal("Cuota parte", alto.SOL_SEGURO_REASEGURO_CEDIDO.descripcion);
                 alto.limite = 600000;
@@ -138,10 +141,12 @@ namespace ModeloDeDatos.Tests
                 siniestro.SOL_SEGURO_SINIESTRO_RESERVA.Add(new SOL_SEGURO_SINIESTRO_RESERVA { num_reclamoFK = "S-1", ciaIdFK = "S5", sucursalFK = 1, ramoFK = 5, ejercicioFK = "2026", total_estimacion = 300, movimiento = "G" });
                 siniestro.SOL_SEGURO_SINIESTRO_ACTA_FINIQ = new SOL_SEGURO_SINIESTRO_ACTA_FINIQ { num_reclamoFK = "S-1", ciaIdFK = "S5", sucursalFK = 1, ramoFK = 5, ejercicioFK = "2026", concepto = "Finiquito", total_acta = 4500 };
                 db.SOL_SEGURO_SINIESTRO.Add(siniestro);
+                db.SOL_SEGURO_REF_SINIESTRO_DEPRECIACION.Add(new SOL_SEGURO_REF_SINIESTRO_DEPRECIACION { idRamo = 505, depreciacionMensual = 1, depreciacionAnual = 12 });
                 db.SaveChanges();
             }
             using (var db = new scEntities())
             {
+                Assert.Equal(12, db.SOL_SEGURO_REF_SINIESTRO_DEPRECIACION.Find(505).depreciacionAnual);
                 var siniestro = db.SOL_SEGURO_SINIESTRO.Single(s => s.ciaId == "S5");
                 Assert.Equal(4500, siniestro.SOL_SEGURO_SINIESTRO_ACTA_FINIQ.total_acta);
                 var mayor = Assert.Single(db.SOL_SEGURO_SINIESTRO_RESERVA.Where(r => r.ciaIdFK == "S5" && r.total_estimacion > 1000));

@@ -3,7 +3,7 @@ namespace GeneradorDeModelo
     // Claves y relaciones del modelo, sacadas de las clases de src/ (columnas, nombres, tipos y anotaciones).
     static partial class Programa
     {
-        // Tabla: columnas de su clave primaria ("*" en las vistas: todas sus columnas que no admiten nulos).
+        // Tabla: columnas de su clave primaria ("*": todas sus columnas que no admiten nulos, en las vistas).
         static readonly string[] Claves =
         {
             "SOL_SEGURO_RESERVAS_POLIZAS: ciaId, sucursal, ramo, poliza, anexo, año, mes",
@@ -84,13 +84,13 @@ namespace GeneradorDeModelo
             "SOL_CXP_FACTURA: codigoEntidad, numFactura, tipoDocumento, consecutivo",
             "SOL_CXP_TMOV: TMOV_CIA, TMOV_SUC, TMOV_DOC, TMOV_TMOV",
             "ATS_TABLA_04_TIPO_COMPROBANTES_AUTORIZADOS: id",
-            "ATS_TABLA_05_SUSTENTO_COMPROBANTE: id",
+            "ATS_TABLA_05_SUSTENTO_COMPROBANTE: codigo",
             "SOL_CON_CXA: CXA_CODCIA, CXA_SUC, CXA_CODIGO, CXA_ANOFIS",
-            "ATS_TABLA_14_TIPOS_IDENTIFICACION_PROVEEDOR: id",
-            "ATS_TABLA_15_TIPO_PAGO: id",
-            "ATS_TABLA_16_PAISES: id",
+            "ATS_TABLA_14_TIPOS_IDENTIFICACION_PROVEEDOR: codigo",
+            "ATS_TABLA_15_TIPO_PAGO: codigo",
+            "ATS_TABLA_16_PAISES: codigo",
             "ATS_TABLA_17_PARAISOS_FISCALES: id",
-            "ATS_TABLA_19_TIPOS_REGIMEN_FISCAL_EXTERIOR: id",
+            "ATS_TABLA_19_TIPOS_REGIMEN_FISCAL_EXTERIOR: codigo",
             "FAC_ESTADO_COMPROBANTE: id",
             "FAC_TABLA_06_TIPO_IDENTIFICACION: id",
             "FAC_TABLA_16_IMPUESTOS: id",
@@ -147,7 +147,7 @@ namespace GeneradorDeModelo
             "SOL_SEGURO_BROKERS: codigoEntidad",
             "SOL_SEGURO_POLIZAS_BROKERS: ciaId, sucursal, ramo, poliza, anexo, broker, codigo",
             "SOL_SEGURO_BROKERS_LIQUIDACIONES: id",
-            "vw_SOL_SEGURO_POLIZAS_EMITIDAS_RIESGO_RPD: *",
+            "vw_SOL_SEGURO_POLIZAS_EMITIDAS_RIESGO_RPD: str_Cod_Poliza, *",
             "SOL_SEGURI_USUARIO: seguri_codigo",
             "SOL_SEGURI_USUXEMPRESAS: seguri_usuario, seguri_empresa, seguri_metodo, seguri_grupo",
             "SOL_SEGURO_BROKERS_LIQUIDACIONES_FACTURAS: idLiquidacion, Mov_Cia, Mov_Doc, Mov_TipMov, Mov_Cod, Mov_NumFact",
@@ -175,7 +175,7 @@ namespace GeneradorDeModelo
             "SOL_CON_MOV: MOV_CIA, MOV_SUC, MOV_ANOFIS, MOV_ASI, MOV_INDICE",
             "SOL_SEGURO_PLANTILLA_ASIENTO_DETALLE: codigoP, localidad, clasificacion, secuencial",
             "SOL_BCO_CTAS: CTA_CIA, CTA_SUC, CTA_COD",
-            "vw_DistribucionReaseguros: *",
+            "vw_DistribucionReaseguros: codigo_poliza, *",
             "SOL_SEGURO_SINIESTRO_RESERVA_DOCUMENTOS: id_documento",
             "SOL_SEGURO_SINIESTRO_GEN_PARAMETROS: gen_empresa, gen_sucursal, gen_codigo",
             "COLA_PROCESOS: id",
@@ -363,13 +363,13 @@ namespace GeneradorDeModelo
             "SOL_CXC_DNO.SOL_BCO_DOC -> SOL_BCO_DOC.SOL_CXC_DNO: DOCFNT",
             "SOL_CXP_RETENCION_DETALLE.SOL_CXP_RETENCION -> SOL_CXP_RETENCION.SOL_CXP_RETENCION_DETALLE: idRetencion",
             "SOL_CXP_FACTURA.SOL_CXP_TMOV -> SOL_CXP_TMOV.SOL_CXP_FACTURA: ciaId, sucursal, tipoDocumento, tipoMovimiento",
-            "SOL_CXP_FACTURA.ATS_TABLA_05_SUSTENTO_COMPROBANTE -> ATS_TABLA_05_SUSTENTO_COMPROBANTE.SOL_CXP_FACTURA:",
+            "SOL_CXP_FACTURA.ATS_TABLA_05_SUSTENTO_COMPROBANTE -> ATS_TABLA_05_SUSTENTO_COMPROBANTE.SOL_CXP_FACTURA: CodigoSustentoTributario",
             "SOL_CXP_RETENCION.SOL_CXP_FACTURA -> SOL_CXP_FACTURA.SOL_CXP_RETENCION: codigoProveedor, numFactura, documento, consecutivo",
             "SOL_CON_MOV.SOL_CON_CXA -> SOL_CON_CXA.SOL_CON_MOV: MOV_CIA, MOV_SUC, MOV_CTA, MOV_ANOFIS",
-            "SOL_CXP_RETENCION_ADICIONAL.ATS_TABLA_14_TIPOS_IDENTIFICACION_PROVEEDOR -> ATS_TABLA_14_TIPOS_IDENTIFICACION_PROVEEDOR.SOL_CXP_RETENCION_ADICIONAL:",
-            "SOL_CXP_RETENCION_ADICIONAL.ATS_TABLA_15_TIPO_PAGO -> ATS_TABLA_15_TIPO_PAGO.SOL_CXP_RETENCION_ADICIONAL:",
-            "SOL_CXP_RETENCION_ADICIONAL.ATS_TABLA_16_PAISES -> ATS_TABLA_16_PAISES.SOL_CXP_RETENCION_ADICIONAL:",
-            "SOL_CXP_RETENCION_ADICIONAL.ATS_TABLA_19_TIPOS_REGIMEN_FISCAL_EXTERIOR -> ATS_TABLA_19_TIPOS_REGIMEN_FISCAL_EXTERIOR.SOL_CXP_RETENCION_ADICIONAL:",
+            "SOL_CXP_RETENCION_ADICIONAL.ATS_TABLA_14_TIPOS_IDENTIFICACION_PROVEEDOR -> ATS_TABLA_14_TIPOS_IDENTIFICACION_PROVEEDOR.SOL_CXP_RETENCION_ADICIONAL: tipoSujetoRetenido",
+            "SOL_CXP_RETENCION_ADICIONAL.ATS_TABLA_15_TIPO_PAGO -> ATS_TABLA_15_TIPO_PAGO.SOL_CXP_RETENCION_ADICIONAL: pagoLocExt",
+            "SOL_CXP_RETENCION_ADICIONAL.ATS_TABLA_16_PAISES -> ATS_TABLA_16_PAISES.SOL_CXP_RETENCION_ADICIONAL: paisEfecPago",
+            "SOL_CXP_RETENCION_ADICIONAL.ATS_TABLA_19_TIPOS_REGIMEN_FISCAL_EXTERIOR -> ATS_TABLA_19_TIPOS_REGIMEN_FISCAL_EXTERIOR.SOL_CXP_RETENCION_ADICIONAL: tipoRegi",
             "SOL_ENTIDADES_VCLA.SOL_ENTIDADES_TCLA -> SOL_ENTIDADES_TCLA.SOL_ENTIDADES_VCLA: VCLA_TIPENT, VCLA_TIPCLA",
             "SOL_SEGURO_ENTIDADES_CONTRAGARANTIAS.SOL_SEGURO_REF_TIPOS_CONTRAGARANTIAS -> SOL_SEGURO_REF_TIPOS_CONTRAGARANTIAS.SOL_SEGURO_ENTIDADES_CONTRAGARANTIAS: codContragarantia",
             "SOL_SEGURO_BROKERS_LIQUIDACIONES_FACTURAS.SOL_CXP_MOV -> SOL_CXP_MOV.SOL_SEGURO_BROKERS_LIQUIDACIONES_FACTURAS: Mov_Cia, Mov_Suc, Mov_Doc, Mov_Cod",
@@ -431,7 +431,7 @@ namespace GeneradorDeModelo
             "SOL_SEGURO_ENTIDAD_GARANTES.SOL_SEGURO_ENTIDAD -> SOL_SEGURO_ENTIDAD.SOL_SEGURO_ENTIDAD_GARANTES: idEntidad",
             "SOL_SEGURO_ENTIDAD_GARANTES.SOL_SEGURO_ENTIDAD1 -> SOL_SEGURO_ENTIDAD.SOL_SEGURO_ENTIDAD_GARANTES1: idGarante",
             "SOL_SEGURO_ENTIDAD.SOL_SEGURO_GRUPO_ECONOMICO -> SOL_SEGURO_GRUPO_ECONOMICO.SOL_SEGURO_ENTIDAD: grupoEconomico",
-            "SOL_SEGURO_ENTIDAD.SOL_SEGURO_GRUPO_ECONOMICO1 -> SOL_SEGURO_GRUPO_ECONOMICO.SOL_SEGURO_ENTIDAD1:",
+            "SOL_SEGURO_ENTIDAD.SOL_SEGURO_GRUPO_ECONOMICO1 -> SOL_SEGURO_GRUPO_ECONOMICO.SOL_SEGURO_ENTIDAD1: grupoEconomico",
             "SOL_SEGURI_METODOTRABAJO.SOL_SEGURO_REF_RAMOS -> SOL_SEGURO_REF_RAMOS.SOL_SEGURI_METODOTRABAJO: *",
         };
 

@@ -3,6 +3,7 @@
 // Uso: GeneradorDeModelo <carpeta de salida>
 using System;
 using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Infrastructure;
@@ -60,6 +61,8 @@ namespace GeneradorDeModelo
             foreach (var t in tipos.Values)
                 mb.RegisterEntityType(t);
             mb.Types().Configure(c => c.ToTable(c.ClrType.Name).HasKey(claves[c.ClrType.Name]));
+            mb.Types().Where(t => t.Name == "SOL_SEGURO_REF_SINIESTRO_DEPRECIACION")
+                .Configure(c => c.Property("idRamo").HasDatabaseGeneratedOption(DatabaseGeneratedOption.None));
 
             foreach (var r in Relaciones)
             {
@@ -164,13 +167,9 @@ namespace GeneradorDeModelo
             }
         }
 
-        static string[] ColumnasDeClave(Type tipo, string lista)
-        {
-            if (lista.Trim() == "*")
-                return tipo.GetProperties().Where(p => p.PropertyType.IsValueType && Nullable.GetUnderlyingType(p.PropertyType) == null)
-                    .Select(p => p.Name).ToArray();
-            return lista.Split(',').Select(c => c.Trim()).ToArray();
-        }
+        static string[] ColumnasDeClave(Type tipo, string lista) =>
+            lista.Split(',').Select(c => c.Trim()).SelectMany(c => c != "*" ? new[] { c } : tipo.GetProperties()
+                .Where(p => p.PropertyType.IsValueType && Nullable.GetUnderlyingType(p.PropertyType) == null).Select(p => p.Name)).ToArray();
 
         static bool AdmiteNulos(Type tipo) => !tipo.IsValueType || Nullable.GetUnderlyingType(tipo) != null;
 
