@@ -55,8 +55,8 @@ namespace ModeloDeDatos.Tests
         [Fact]
         public void Cada_contexto_con_otro_nombre_llega_a_su_base_y_sin_cadena_falla()
         {
-            foreach (var error in new Action[] { () => new archivo_digitalEntities("archivo_inexistente").Modulos.Count(), () => new scEntities("sc_inexistente").SOL_SEGURI_MODULO.Count() })
-                Assert.Contains("No connection string named '", Assert.Throws<InvalidOperationException>(error).Message);
+            Assert.Contains("No connection string named 'archivo_inexistente'", Assert.Throws<InvalidOperationException>(() => new archivo_digitalEntities("archivo_inexistente").Modulos.Count()).Message);
+            Assert.Contains("No connection string named 'sc_inexistente'", Assert.Throws<InvalidOperationException>(() => new scEntities("sc_inexistente").SOL_SEGURI_MODULO.Count()).Message);
             using (var historico = new archivo_digitalEntities("archivo_digital_historico"))
             using (var sc = new scEntities("sc_historico"))
             {

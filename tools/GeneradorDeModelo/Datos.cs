@@ -3,7 +3,7 @@ namespace GeneradorDeModelo
     // Claves y relaciones del modelo, sacadas de las clases de src/ (columnas, nombres, tipos y anotaciones).
     static partial class Programa
     {
-        // Tabla: columnas de su clave primaria ("*": todas sus columnas que no admiten nulos, en las vistas).
+        // Tabla: columnas de su clave primaria ("*" en las vistas: todas sus columnas que no admiten nulos).
         static readonly string[] Claves =
         {
             "SOL_SEGURO_RESERVAS_POLIZAS: ciaId, sucursal, ramo, poliza, anexo, año, mes",
@@ -233,7 +233,7 @@ namespace GeneradorDeModelo
         };
 
         // Dependiente.navegación -> Principal.inversa: columnas del dependiente en el orden de la clave del principal.
-        // "=" uno a uno sobre la clave del dependiente; "*" muchos a muchos; sin columnas, EF agrega la suya.
+        // "=" uno a uno sobre la clave del dependiente; "*" muchos a muchos.
         static readonly string[] Relaciones =
         {
             "SOL_SEGURO_POLIZA_FACULTATIVOS.SOL_SEGURO_ENTIDAD -> SOL_SEGURO_ENTIDAD.SOL_SEGURO_POLIZA_FACULTATIVOS: idReasegurador",

@@ -81,12 +81,11 @@ namespace GeneradorDeModelo
                     dependiente.HasRequired(navegacion).WithOptional((dynamic)Acceso(p, inversa));
                 else
                 {
-                    var fk = columnas.Split(',').Select(c => c.Trim()).Where(c => c != "").ToArray();
-                    var opcional = fk.Length == 0 || fk.Any(c => AdmiteNulos(d, c, claves[d.Name]));
+                    var fk = columnas.Split(',').Select(c => c.Trim()).ToArray();
+                    var opcional = fk.Any(c => AdmiteNulos(d, c, claves[d.Name]));
                     var ambos = opcional ? dependiente.HasOptional(navegacion) : dependiente.HasRequired(navegacion);
                     var relacion = inversa == "-" ? ambos.WithMany() : ambos.WithMany((dynamic)Acceso(p, inversa));
-                    if (fk.Length > 0)
-                        relacion.HasForeignKey((dynamic)Acceso(d, fk));
+                    relacion.HasForeignKey((dynamic)Acceso(d, fk));
                 }
             }
 
