@@ -1,8 +1,12 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity;
 using System.Data.Entity.Core.Metadata.Edm;
 using System.Data.Entity.Infrastructure;
 using System.Linq;
+using System.Reflection;
 using System.Xml.Linq;
 using Xunit;
 
@@ -90,6 +94,34 @@ namespace ModeloDeDatos.Tests
                         continue; // la tabla de la relación muchos a muchos, que ninguna clase nombra
                     foreach (var columna in tabla.Elements(ssdl.Root.Name.Namespace + "Property"))
                         Assert.True(clase.GetProperty((string)columna.Attribute("Name")) != null, clase.Name + "." + (string)columna.Attribute("Name"));
+                }
+            }
+        }
+
+        [Fact]
+        public void Las_claves_foraneas_anotadas_en_cada_clase_dan_sus_relaciones_del_modelo()
+        {
+            using (var db = new scEntities())
+            {
+                var espacio = ((IObjectContextAdapter)db).ObjectContext.MetadataWorkspace;
+                var tipos = db.GetType().GetProperties().Where(p => p.PropertyType.IsGenericType
+                    && p.PropertyType.GetGenericTypeDefinition() == typeof(DbSet<>)).Select(p => p.PropertyType.GetGenericArguments()[0]).ToList();
+                foreach (var tipo in tipos.Where(t => t.GetProperties().Any(p => p.IsDefined(typeof(ForeignKeyAttribute)))))
+                {
+                    // El modelo de Code First que EF arma con las anotaciones de la clase: claves, orden de columnas y claves foráneas.
+                    var principales = tipo.GetProperties().Select(p => p.GetCustomAttribute<ForeignKeyAttribute>()).Where(a => a != null)
+                        .Select(a => tipo.GetProperty(a.Name).PropertyType).ToList();
+                    var mb = new DbModelBuilder();
+                    mb.Ignore(tipos.Except(principales).Where(t => t != tipo));
+                    mb.RegisterEntityType(tipo);
+                    mb.Types().Where(t => !t.GetProperties().Any(p => p.IsDefined(typeof(KeyAttribute)))).Configure(c => c.HasKey(espacio
+                        .GetItems<EntityType>(DataSpace.CSpace).Single(e => e.Name == c.ClrType.Name).KeyMembers.Select(k => k.Name)));
+                    var modelo = mb.Build(new DbProviderInfo("System.Data.SqlClient", "2012"));
+                    Func<IEnumerable<AssociationType>, string[]> relaciones = a => a
+                        .Where(r => r.Constraint != null && r.Constraint.ToRole.GetEntityType().Name == tipo.Name
+                            && principales.Any(t => t.Name == r.Constraint.FromRole.GetEntityType().Name))
+                        .Select(r => string.Join(", ", r.Constraint.ToProperties.Select(p => p.Name)) + " -> " + r.Constraint.FromRole.GetEntityType().Name).OrderBy(r => r).ToArray();
+                    Assert.Equal(relaciones(espacio.GetItems<AssociationType>(DataSpace.CSpace)), relaciones(modelo.ConceptualModel.AssociationTypes));
                 }
             }
         }

@@ -10,12 +10,15 @@ namespace ModeloDeDatos
         [Key]
         public int id_movimiento { get; set; }
 
-        [ForeignKey("SOL_SEGURO_ENTIDAD")]
+        [Column(Order = 0), ForeignKey("SOL_SEGURO_POLIZAS")]
         public string ciaId { get; set; }
+        [Column(Order = 1), ForeignKey("SOL_SEGURO_POLIZAS")]
         public long sucursal { get; set; }
+        [Column(Order = 2), ForeignKey("SOL_SEGURO_POLIZAS")]
         public int ramo { get; set; }
-        [ForeignKey("SOL_SEGURO_POLIZAS")]
+        [Column(Order = 3), ForeignKey("SOL_SEGURO_POLIZAS")]
         public int poliza { get; set; }
+        [Column(Order = 4), ForeignKey("SOL_SEGURO_POLIZAS")]
         public string anexo { get; set; }
         public Nullable<int> secuencia { get; set; }
         public Nullable<int> coberturaId { get; set; }
@@ -25,6 +28,7 @@ namespace ModeloDeDatos
         public string num_reclamo { get; set; }
 
         public string tipo_movimiento { get; set; }
+        [ForeignKey("SOL_SEGURO_ENTIDAD")]
         public Nullable<int> id_reasegurador { get; set; }
         public Nullable<double> participacion { get; set; } //Porcentaje de participación en P.R.P
         public Nullable<double> valor_participacion_suma { get; set; }

@@ -8,9 +8,9 @@ namespace ModeloDeDatos
     {
         [Key,Column(Order =0), ForeignKey("SOL_SEGURO_REASEGURO_CEDIDO")]
         public string ciaIdFK { get; set; }
-        [Key,Column(Order =1)]
+        [Key,Column(Order =1), ForeignKey("SOL_SEGURO_REASEGURO_CEDIDO")]
         public string ejercicioFK { get; set; }
-        [Key,Column(Order =2)]
+        [Key,Column(Order =2), ForeignKey("SOL_SEGURO_REASEGURO_CEDIDO")]
         public int id_reaseguro_cedidoFK { get; set; }
         [Key,Column(Order =3)]
         public int id_ramoFK { get; set; }

@@ -9,13 +9,13 @@ namespace ModeloDeDatos
     {
         [Key, Column(Order = 0), ForeignKey("SOL_SEGURO_POLIZAS")]
         public string ciaId { get; set; }
-        [Key, Column(Order = 1)]
+        [Key, Column(Order = 1), ForeignKey("SOL_SEGURO_POLIZAS")]
         public long sucursal { get; set; }
-        [Key, Column(Order = 2)]
+        [Key, Column(Order = 2), ForeignKey("SOL_SEGURO_POLIZAS")]
         public int ramo { get; set; }
-        [Key, Column(Order = 3)]
+        [Key, Column(Order = 3), ForeignKey("SOL_SEGURO_POLIZAS")]
         public int poliza { get; set; }
-        [Key, Column(Order = 4)]
+        [Key, Column(Order = 4), ForeignKey("SOL_SEGURO_POLIZAS")]
         public string anexo { get; set; }
         [Key, Column(Order = 5)]
         public int tipoContrato { get; set; }

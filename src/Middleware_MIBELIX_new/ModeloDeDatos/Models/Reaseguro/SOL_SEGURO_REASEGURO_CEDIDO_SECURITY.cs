@@ -10,13 +10,13 @@ namespace ModeloDeDatos
         [Key]
         public int id_security { get; set; }
 
-        [ForeignKey("SOL_SEGURO_REASEGURO_CEDIDO")]
+        [Column(Order = 0), ForeignKey("SOL_SEGURO_REASEGURO_CEDIDO")]
         public string ciaIdFK { get; set; }
         
-        [ForeignKey("SOL_SEGURO_REASEGURO_CEDIDO")]
+        [Column(Order = 1), ForeignKey("SOL_SEGURO_REASEGURO_CEDIDO")]
         public string ejercicioFK { get; set; }
 
-        [ForeignKey("SOL_SEGURO_REASEGURO_CEDIDO")]
+        [Column(Order = 2), ForeignKey("SOL_SEGURO_REASEGURO_CEDIDO")]
         public Nullable<int> id_reaseguro_cedidoFK { get; set; }
         
         [ForeignKey("SOL_SEGURO_REASEGURADORA")]

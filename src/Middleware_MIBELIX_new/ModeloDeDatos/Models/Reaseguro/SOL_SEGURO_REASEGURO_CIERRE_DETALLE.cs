@@ -7,21 +7,20 @@ namespace ModeloDeDatos
     [Table("SOL_SEGURO_REASEGURO_CIERRE_DETALLE")]
     public partial class SOL_SEGURO_REASEGURO_CIERRE_DETALLE
     {
-        [Key]
+        [Key, Column(Order = 0), ForeignKey("SOL_SEGURO_REASEGURO_CIERRE")]
         public int id { get; set; }
 
-        [ForeignKey("SOL_SEGURO_POLIZAS")]
+        [Key, Column(Order = 1), ForeignKey("SOL_SEGURO_POLIZAS")]
         public string ciaId { get; set; }
-        [ForeignKey("SOL_SEGURO_POLIZAS")]
+        [Key, Column(Order = 2), ForeignKey("SOL_SEGURO_POLIZAS")]
         public long sucursal { get; set; }
-        [ForeignKey("SOL_SEGURO_POLIZAS")]
+        [Key, Column(Order = 3), ForeignKey("SOL_SEGURO_POLIZAS")]
         public int ramo { get; set; }
-        [ForeignKey("SOL_SEGURO_POLIZAS")]
+        [Key, Column(Order = 4), ForeignKey("SOL_SEGURO_POLIZAS")]
         public int poliza { get; set; }
-        [ForeignKey("SOL_SEGURO_POLIZAS")]
+        [Key, Column(Order = 5), ForeignKey("SOL_SEGURO_POLIZAS")]
         public string anexo { get; set; }
 
-        [ForeignKey("SOL_SEGURO_REASEGURO_CIERRE")]
         public string estado { get; set; }
         public string asiento_reaseguro { get; set; }
         public string asiento_coaseguro { get; set; }
