@@ -5,8 +5,6 @@ using System.Data.Entity.Core.Objects;
 
 namespace ModeloDeDatos
 {
-    using System;
-    
     public partial class scEntities : DbContext
     {
         public virtual int sprSetearErrorSistema_NotaDebito(string empresa, Nullable<int> suc, string factura, string tx_errorsistema)

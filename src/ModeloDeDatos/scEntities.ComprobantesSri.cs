@@ -1,13 +1,10 @@
 using System;
 using System.Data.Entity;
-using System.Data.Entity.Core.EntityClient;
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Infrastructure;
 
 namespace ModeloDeDatos
 {
-using System;
-    
 public partial class scEntities : DbContext
 {
     public virtual ObjectResult<sprCabeceraRetencionXml_Result2> sprCabeceraRetencionXml(Nullable<long> idretencion, string numeroretencion)
