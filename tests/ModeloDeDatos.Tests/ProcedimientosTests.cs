@@ -55,9 +55,9 @@ namespace ModeloDeDatos.Tests
                         Assert.Equal(esperados, propiedades == null ? new[] { fila } : propiedades.Select(p => p.GetValue(fila)).ToArray());
                     }
         }
-    
-        // Un trabajo de procedimientos cada prueba: filas en sus tablas del sustituto, argumentos que eligen unas y
-        // no otras, y para los que no devuelven nada, la llamada registrada.
+
+        // Cada prueba pone filas en las tablas del sustituto, pasa argumentos que eligen unas y no otras y, para
+        // los procedimientos que no devuelven nada, lee la llamada registrada.
         [Fact]
         public void Documentos_electronicos_del_SRI()
         {

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace ModeloDeDatos.Tests
 {
-    // Las reglas en que se apoyan los trabajos.
+    // Las reglas en que se apoyan las tablas y los procedimientos de los dos contextos.
     public class ReglasTests : ConBaseSustituta
     {
         [Fact]

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace ModeloDeDatos.Tests
 {
-    // Un trabajo de tablas cada prueba: guarda un padre con sus hijos en un SaveChanges, los lee por navegación y
+    // Cada prueba guarda un padre con sus hijos en un SaveChanges, los lee por navegación y
     // con un filtro, cambia uno y borra otro, y comprueba lo que lee un contexto nuevo.
     public class TablasTests : ConBaseSustituta
     {
